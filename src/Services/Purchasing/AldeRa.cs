@@ -59,18 +59,6 @@ namespace Com.Unity3d.Services.Purchasing {
 
 namespace Com.Unity3d.Services.Purchasing.Core {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.unity3d.services.purchasing.core']/interface[@name='IPurchasingAdapter']"
-	[global::Android.Runtime.Register ("com/unity3d/services/purchasing/core/IPurchasingAdapter", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JniTypeSignature ("com/unity3d/services/purchasing/core/IPurchasingAdapter", IsInterface=true)]
-	public interface IPurchasingAdapter : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.unity3d.services.purchasing.core']/interface[@name='IPurchasingAdapter']/method[@name='onPurchase' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.unity3d.services.purchasing.core.ITransactionListener'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
-		void OnPurchase (string p0, global::Com.Unity3d.Services.Purchasing.Core.ITransactionListener p1, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.unity3d.services.purchasing.core']/interface[@name='IPurchasingAdapter']/method[@name='retrieveProducts' and count(parameter)=1 and parameter[1][@type='com.unity3d.services.purchasing.core.IRetrieveProductsListener']]"
-		void RetrieveProducts (global::Com.Unity3d.Services.Purchasing.Core.IRetrieveProductsListener p0);
-	}
-
 	[global::Android.Runtime.Register ("com/unity3d/services/purchasing/core/IPurchasingAdapter", DoNotGenerateAcw=true)]
 	internal class IPurchasingAdapterInvoker : global::Java.Lang.Object, global::Com.Unity3d.Services.Purchasing.Core.IPurchasingAdapter {
 		IntPtr class_ref;
@@ -182,15 +170,6 @@ namespace Com.Unity3d.Services.Purchasing.Core {
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/unity3d/services/purchasing/core/IPurchasingAdapter", typeof (IPurchasingAdapterInvoker));
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.unity3d.services.purchasing.core']/interface[@name='IRetrieveProductsListener']"
-	[global::Android.Runtime.Register ("com/unity3d/services/purchasing/core/IRetrieveProductsListener", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JniTypeSignature ("com/unity3d/services/purchasing/core/IRetrieveProductsListener", IsInterface=true)]
-	public interface IRetrieveProductsListener : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.unity3d.services.purchasing.core']/interface[@name='IRetrieveProductsListener']/method[@name='onProductsRetrieved' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.unity3d.services.purchasing.core.Product&gt;']]"
-		void OnProductsRetrieved (global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Purchasing.Core.Product> p0);
 	}
 
 	[global::Android.Runtime.Register ("com/unity3d/services/purchasing/core/IRetrieveProductsListener", DoNotGenerateAcw=true)]
