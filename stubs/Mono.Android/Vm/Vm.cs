@@ -184,9 +184,9 @@ namespace JavaVm
 							var name = AssemblyName.GetAssemblyName (file);
 							if (AppDomain.CurrentDomain.GetAssemblies ().Any (a => a.GetName ().Name == name.Name))
 								continue;
-							var asm = Assembly.Load (name);
-							asm.GetReferencedAssemblies ();
+							Assembly.Load (name);
 						} catch (BadImageFormatException) {
+						} catch (FileNotFoundException) {
 						} catch (FileLoadException) {
 						}
 					}
