@@ -75,7 +75,7 @@ namespace Java.Interop
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
+			name = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
@@ -83,7 +83,7 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
+		readonly string name;
 
 		public JniType JniPeerType { get; }
 
@@ -95,7 +95,7 @@ namespace Java.Interop
 
 		public JniStaticFields StaticFields { get; }
 
-		internal JClass Class => Vm.FindClass (JniPeerTypeName);
+		internal JClass Class => Vm.FindClass (name);
 
 		public sealed unsafe class JniInstanceMethods
 		{
@@ -143,10 +143,6 @@ namespace Java.Interop
 			public double InvokeVirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToDouble (Virtual (id, self, parameters));
 
 			public long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Virtual (id, self, parameters));
-
-			public int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Virtual (id, self, parameters));
-
-			public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Abstract (id, self, parameters);
 
 			public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference (Vm.Ref (Abstract (id, self, parameters)));
 		}
