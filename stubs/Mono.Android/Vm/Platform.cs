@@ -69,8 +69,7 @@ namespace JavaVm.Platform
 				using var doc = JsonDocument.Parse (json ?? throw new JavaException ("java/lang/NullPointerException", "json"));
 				if (doc.RootElement.ValueKind != JsonValueKind.Object)
 					throw new JavaException ("org/json/JSONException", "not a JSON object: " + json);
-				foreach (var p in doc.RootElement.EnumerateObject ())
-					Map [p.Name] = Read (p.Value);
+				Fill (doc.RootElement);
 			} catch (JsonException e) {
 				throw new JavaException ("org/json/JSONException", e.Message);
 			}
@@ -90,13 +89,18 @@ namespace JavaVm.Platform
 			return this;
 		}
 
+		void Fill (JsonElement e)
+		{
+			foreach (var p in e.EnumerateObject ())
+				Map [p.Name] = Read (p.Value);
+		}
+
 		static object? Read (JsonElement e)
 		{
 			switch (e.ValueKind) {
 			case JsonValueKind.Object: {
 				var o = new JSONObject ();
-				foreach (var p in e.EnumerateObject ())
-					o.Map [p.Name] = Read (p.Value);
+				o.Fill (e);
 				return o;
 			}
 			case JsonValueKind.Array:

@@ -71,7 +71,7 @@ namespace JavaVm
 			if (classes.TryGetValue (name, out var c))
 				return c;
 			if (name.StartsWith ("[", StringComparison.Ordinal))
-				return classes [name] = NewClass (name, null, ClassOf (typeof (JObject)), false);
+				return NewClass (name, null, ClassOf (typeof (JObject)), false);
 			Scan ();
 			if (javaTypes.TryGetValue (name, out var t))
 				return ClassOf (t);

@@ -188,7 +188,7 @@ namespace Sdk.Purchasing
 
 		/// <summary>A new Product with the values given so far.</summary>
 		[JavaMethod ("build", "()Lcom/unity3d/services/purchasing/core/Product;")]
-		public Product Build () => (Product) product.Copy ();
+		public Product Build () => product.Copy ();
 	}
 
 	[JavaClass ("com/unity3d/services/purchasing/core/TransactionDetails")]
