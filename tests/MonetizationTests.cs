@@ -172,6 +172,7 @@ namespace AldeRa.Tests
 			Assert.Equal ("ERROR", answer.Status);
 			Assert.Equal (new object [] { "INVALID_VALUE", "BANNER" }, answer.Values);
 			Assert.Null (Store.GetPlacementContent ("m-bad"));
+			Assert.Equal (new object [] { "INVALID_VALUE", "" }, Web ("create-untyped", cb => WebContents.CreatePlacementContent ("m-bad", new JSONObject ("{}"), cb)).Values);
 			Create ("m-named", "{\"type\":\"SHOW_AD\"}");
 			Assert.Equal ("ERROR", Web ("state-bad", cb => WebContents.SetPlacementContentState ("m-named", "Ready", cb)).Status);
 			Assert.Equal ("ERROR", Web ("finish-bad", cb => WebContents.SendAdFinished ("m-named", "DONE", cb)).Status);

@@ -81,7 +81,7 @@ namespace JavaVm.Platform
 
 		public object? Opt (string name) => Map.TryGetValue (name, out var v) ? v : null;
 
-		public string? OptString (string name) => Opt (name) is object v ? Vm.ToJavaString (v) : null;
+		public string OptString (string name) => Opt (name) is object v ? Vm.ToJavaString (v)! : "";
 
 		public JSONObject Put (string name, object? value)
 		{
