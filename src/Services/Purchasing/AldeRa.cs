@@ -27,7 +27,7 @@ namespace Com.Unity3d.Services.Purchasing {
 
 		protected UnityPurchasing (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/unity3d/services/purchasing/UnityPurchasing", typeof (UnityPurchasing));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/unity3d/services/purchasing/UnityPurchasing", typeof (UnityPurchasing));
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.unity3d.services.purchasing']/class[@name='UnityPurchasing']/constructor[@name='UnityPurchasing' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
@@ -36,9 +36,9 @@ namespace Com.Unity3d.Services.Purchasing {
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference jniObjectReference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-			base.SetHandle (jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.unity3d.services.purchasing']/class[@name='UnityPurchasing']/method[@name='getAdapter' and count(parameter)=0]"
