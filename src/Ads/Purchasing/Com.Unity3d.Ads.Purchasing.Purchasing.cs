@@ -47,12 +47,12 @@ namespace Com.Unity3d.Ads.Purchasing {
 		/// dispatchReturnEvent
 		/// </java-name>
 		[Register ("dispatchReturnEvent", "(ILjava/lang/String;)V", "")]
-		public static unsafe void DispatchReturnEvent (int p0, string payload)
+		public static unsafe void DispatchReturnEvent (int eventIndex, string payload)
 		{
 			IntPtr native_payload = JNIEnv.NewString (payload);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0);
+				__args [0] = new JniArgumentValue (eventIndex);
 				__args [1] = new JniArgumentValue (native_payload);
 				_members.StaticMethods.InvokeVoidMethod ("dispatchReturnEvent.(ILjava/lang/String;)V", __args);
 			} finally {
