@@ -4,8 +4,6 @@ using Java.Interop;
 
 namespace Com.Unity3d.Services.AR.View {
 
-	#region Classes
-
 	[global::Android.Runtime.Register ("com/unity3d/services/ar/view/ARView", DoNotGenerateAcw=true)]
 	public class ARView : global::Android.Opengl.GLSurfaceView,
 		global::Android.Opengl.GLSurfaceView.IRenderer
@@ -27,8 +25,8 @@ namespace Com.Unity3d.Services.AR.View {
 		static Delegate cb_removeAnchor_Ljava_lang_String_;
 		static Delegate cb_restartSession_Lorg_json_JSONObject_;
 		static Delegate cb_setDrawNextCameraFrame;
-		static readonly JniPeerMembers _members =				new XAPeerMembers ("com/unity3d/services/ar/view/ARView", typeof (ARView));
-		internal static nint class_ref {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/unity3d/services/ar/view/ARView", typeof (ARView));
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -425,5 +423,4 @@ namespace Com.Unity3d.Services.AR.View {
 		}
 
 	}
-	#endregion
 }
