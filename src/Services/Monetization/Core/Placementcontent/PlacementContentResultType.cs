@@ -5,7 +5,7 @@ using Com.Unity3d.Services.Monetization.Core.Placementcontent;
 namespace Com.Unity3d.Services.Monetization.Core.Placementcontent {
 	public partial class PlacementContentResultFactory {
 		/// <summary>
-		/// <para>Specifed result type for the PlacementContents.</para>
+		/// <para>Specified result type for the PlacementContents.</para>
 		/// </summary>
 		/// <java-name>
 		/// com/unity3d/services/monetization/core/placementcontent/PlacementContentResultFactory$PlacementContentResultType
