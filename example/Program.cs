@@ -1,4 +1,4 @@
-// An example app and web app driving the AldeRa bindings on the stand-ins: it runs each job once and prints what comes back.
+// An example app and web app driving the AldeRa bindings on the stand-ins: it runs each feature once and prints what comes back.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -44,7 +44,7 @@ var heard = new Heard ();
 
 Events ("1. Initialize ads");
 Ads.Initialize (activity, "example-game", true, heard);
-Ads.Initialize (activity, "", true, heard); // also fails the first load of job 4
+Ads.Initialize (activity, "", true, heard); // also fails the first load in section 4
 
 Events ("2. Ad events");
 EventHandler<AldeRaReadyEventArgs> onReady = (s, e) => Print ("AldeRaReady event", e.P0);
